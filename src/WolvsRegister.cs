@@ -16,26 +16,26 @@ namespace WolvesPack
         public void AddWolvsPackToList(WolvsPack wolvsPack) => this.WolvsPackList.Add(wolvsPack);
         public override string ToString()
         {
-            string str = "";
+            string wolvsText = "";
             foreach (Wolvs wolves in this.WolvsList)
             {
                 // Each wolf contributes its own ToString, e.g. "Name: Peter ", so names are
                 // separated by single spaces.
-                str += wolves + " ";
+                wolvsText += wolves + " ";
             }
-            str += "\n";
-            string str1="";
+            wolvsText += "\n";
+            string packsText="";
             foreach (WolvsPack wolvsPack in this.WolvsPackList)
             {
                 // Packs are appended with no separator, so several packs run together on one line.
-                str1 += wolvsPack;
+                packsText += wolvsPack;
             }
-            str1 += "\n";
+            packsText += "\n";
             // Output is the header line, the wolves line, then ", WolvsPackList: " with the packs
             // and a final newline.
             return "WolvsRegister: \n" +
-                "WolvsList: " + str +
-                ", WolvsPackList: " + str1;
+                "WolvsList: " + wolvsText +
+                ", WolvsPackList: " + packsText;
 
             
         }
